@@ -505,6 +505,15 @@ public sealed class ada_test_dartlib_pkg {
 		adafinal ();
 	} // _main
 	/// <summary>
+	/// The program's start. This unit's own _elabs and _elabb run first, so the tables that
+	/// adainit hands to the runtime are in place.
+	/// </summary>
+	public static void Main (System.String[] args) {
+		_elabs ();
+		_elabb ();
+		_main (args);
+	} // Main
+	/// <summary>
 	/// These fields are null until _elabb runs and are zero-length arrays after it. adainit passes
 	/// whatever they hold at that moment.
 	/// </summary>
