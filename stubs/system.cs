@@ -134,22 +134,12 @@ namespace system
    {
       public static bool   system__soft_links_E;
 
-      public static Action abort_defer;
-      public static Action abort_undefer;
-      public static Action<Exception> update_exception;
-      public static Func<mgnat.adalib.Acc> get_current_excep;
+      private static mgnat.adalib.Acc current_excep = new mgnat.adalib.Acc();
 
-      private static mgnat.adalib.Acc current_excep;
-
-      public static new void  _elabs()
-      {
-         current_excep = new mgnat.adalib.Acc();
-         abort_defer = () => { };
-         abort_undefer = () => { };
-         update_exception = (E) => current_excep.all = E;
-         get_current_excep = () => current_excep;
-         return ;
-      }
+      public static Action abort_defer = () => { };
+      public static Action abort_undefer = () => { };
+      public static Action<Exception> update_exception = (E) => current_excep.all = E;
+      public static Func<mgnat.adalib.Acc> get_current_excep = () => current_excep;
    }
 
    [Serializable]

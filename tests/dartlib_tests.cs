@@ -61,4 +61,25 @@ public class dartlib_tests
          File.Delete(file);
       }
    }
+
+   private static void calculate_remain_of_32()
+   {
+      AppDomain.CurrentDomain.SetData("finish", dartlib_pkg.calculate_remain(32).value);
+   }
+
+   [Fact]
+   public void calculate_remain_finds_a_finish_for_a_caller_that_never_started_the_program()
+   {
+      // A domain of its own, so that nothing of test_dartlib has run in it.
+      AppDomain caller = AppDomain.CreateDomain("caller", null, AppDomain.CurrentDomain.SetupInformation);
+      try
+      {
+         caller.DoCallBack(calculate_remain_of_32);
+         Assert.Equal("d16", caller.GetData("finish"));
+      }
+      finally
+      {
+         AppDomain.Unload(caller);
+      }
+   }
 }
