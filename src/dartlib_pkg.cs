@@ -17,9 +17,16 @@ public sealed class dartlib_pkg
 
    public static void  set_image(System.Windows.Forms.PictureBox @object, string filename)
    {
+      System.Drawing.Bitmap old_img = img;
       img = new System.Drawing.Bitmap(filename);
       if (@object == null)
          throw new mgnat.adalib.constraint_error("dartlib.adb:50");
+      else if (old_img != null && @object.Image == old_img)
+      {
+         // The picture this call replaces is released, and with it its file.
+         @object.Image = img;
+         old_img.Dispose();
+      }
       else
       @object.Image = img;
       return;
@@ -88,7 +95,7 @@ public sealed class dartlib_pkg
       {
          ret.value = mgnat.adalib.GNAT_libc.to_string_with_null(new byte[] {(byte) 'F', (byte) 'i', (byte) 'n', (byte) 'i', (byte) 's', (byte) 'h', (byte) 'e', (byte) 'd'});
       }
-      else if (score > 160)
+      else if (score > 170)
       {
          ret.value = mgnat.adalib.GNAT_libc.to_string_with_null(new byte[] {(byte) 'N', (byte) 'o', (byte) ' ', (byte) 'f', (byte) 'i', (byte) 'n', (byte) 'i', (byte) 's', (byte) 'h'});
       }
@@ -175,9 +182,10 @@ public sealed class dartlib_pkg
                   }
                   else
                   {
-                     // A value of 40 means the final dart is double 20. Any later finish ending on
-                     // double 20 replaces the stored candidate, and the last one found is kept.
-                     if (_local.calculate_remain_value(throws[0]) == 40)
+                     // A value of 40 means the final dart is double 20. A later finish ending on
+                     // double 20 replaces the stored candidate unless it needs more darts, and the
+                     // last one found is kept.
+                     if (_local.calculate_remain_value(throws[0]) == 40 && candidate.throws[checked(last_throw - 1)].valid)
                      {
                         candidate = new dartlib.calculate_remain.candidate_record { found = true, throws = dartlib_calculate_remain_Tthrows_arrayB_deep_copy(null, 0, throws, throws.Length, 0) };
 

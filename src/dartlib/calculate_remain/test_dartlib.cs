@@ -17,7 +17,7 @@ public class test_dartlib
    }
 
    /// <summary>
-   /// Prints the suggestion for every score from 210 down to 1. Scores above 160 show "No finish".
+   /// Prints the suggestion for every score from 210 down to 1. Scores above 170 show "No finish".
    /// </summary>
    public static void  a()
    {
